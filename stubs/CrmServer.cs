@@ -213,6 +213,10 @@ namespace Crm2011EventBinder.Stubs
                 foreach (KeyValuePair<String, Object> attribute in entity.Attributes) {
                     record[attribute.Key] = CopyValue(attribute.Value);
                 }
+                // A solution made through the service is unmanaged.
+                if (record.LogicalName == "solution") {
+                    record["ismanaged"] = false;
+                }
                 return Insert(organization, record).Id;
             }
         }

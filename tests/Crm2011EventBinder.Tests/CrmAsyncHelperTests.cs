@@ -4,9 +4,15 @@ using Crm2011EventBinder.Stubs;
 using Microsoft.Crm.Sdk.Samples;
 using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Discovery;
+using ICSharpCode.SharpZipLib.Zip;
+using Microsoft.Xrm.Sdk;
+using Microsoft.Xrm.Sdk.Query;
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.ServiceModel;
+using System.Text;
 using System.Net;
 using System.ServiceModel.Description;
 using System.ServiceModel.Security;
@@ -48,6 +54,16 @@ namespace Crm2011EventBinder.Tests
 
         private OrganizationServiceProxy Connect() {
             return Connect(new List<EntityContainer>(), new List<SolutionContainer>());
+        }
+
+        private static readonly String WorkingFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CrmServer");
+
+        private static String Text(Dictionary<String, Byte[]> files, String name) {
+            return Encoding.UTF8.GetString(files[name]);
+        }
+
+        private static Solution LoadedSolution(String uniqueName, List<SolutionContainer> solutions) {
+            return solutions.Single(s => s.Solution.UniqueName == uniqueName).Solution;
         }
 
         [Fact]
@@ -95,6 +111,93 @@ namespace Crm2011EventBinder.Tests
             helper.GetWebResources(Connect(), webResources);
 
             Assert.Equal(new[] { "new_/scripts/account.js", "new_/scripts/common.js", "new_/scripts/lead.js" }, webResources);
+        }
+    
+        [Fact]
+        public void LoadSolutionHoldsEveryFileOfTheExportAndLeavesAnEmptyZip() {
+            List<SolutionContainer> solutions = new List<SolutionContainer>();
+            OrganizationServiceProxy service = Connect(new List<EntityContainer>(), solutions);
+            Dictionary<String, Byte[]> files = new Dictionary<String, Byte[]>();
+            if (Directory.Exists(WorkingFolder)) { Directory.Delete(WorkingFolder, true); }
+
+            helper.LoadSolution(service, LoadedSolution("SalesCustomizations", solutions), files);
+
+            Assert.Equal(new[] { "[Content_Types].xml", "customizations.xml", "solution.xml" }, files.Keys.OrderBy(k => k, StringComparer.Ordinal));
+            Assert.Contains("Account.onLoad", Text(files, "customizations.xml"));
+            Assert.Contains("Lead.onLoad", Text(files, "customizations.xml"));
+            Assert.DoesNotContain("Contact.onLoad", Text(files, "customizations.xml"));
+            using (ZipFile zip = new ZipFile(Path.Combine(WorkingFolder, "solution.zip"))) {
+                Assert.Equal(0, zip.Count);
+            }
+        }
+
+        [Fact]
+        public void CreateNewSolutionMakesTheEntitysSolutionAndReusesThePublisher() {
+            List<EntityContainer> entities = new List<EntityContainer>();
+            List<SolutionContainer> solutions = new List<SolutionContainer>();
+            OrganizationServiceProxy service = Connect();
+            Dictionary<String, Byte[]> files = new Dictionary<String, Byte[]>();
+            Guid first = Guid.Empty, second = Guid.Empty;
+
+            helper.CreateNewSolution(service, ref first, "contact", files);
+            helper.CreateNewSolution(service, ref second, "contact", files);
+
+            Assert.Contains("Contact.onLoad", Text(files, "customizations.xml"));
+            Assert.DoesNotContain("Account.onLoad", Text(files, "customizations.xml"));
+            helper.RetrieveEntityList(service, entities, solutions);
+            List<Solution> made = solutions.Select(s => s.Solution).Where(s => s.FriendlyName == "Crm 2011 Event Binder - contact").ToList();
+            Assert.Equal(new[] { first, second }, made.Select(s => s.SolutionId.Value));
+            QueryExpression publishers = new QueryExpression(Publisher.EntityLogicalName) { ColumnSet = new ColumnSet("uniquename") };
+            publishers.Criteria.AddCondition("uniquename", ConditionOperator.Equal, "Crm2011EventBinder");
+            Entity publisher = Assert.Single(service.RetrieveMultiple(publishers).Entities);
+            Assert.All(made, s => Assert.Equal(publisher.Id, s.PublisherId.Id));
+        }
+
+        [Fact]
+        public void SaveAndPublishSolutionImportsAndPublishesTheEditedFiles() {
+            List<SolutionContainer> solutions = new List<SolutionContainer>();
+            OrganizationServiceProxy service = Connect(new List<EntityContainer>(), solutions);
+            Solution solution = LoadedSolution("SalesCustomizations", solutions);
+            Dictionary<String, Byte[]> files = new Dictionary<String, Byte[]>();
+            helper.LoadSolution(service, solution, files);
+            files["customizations.xml"] = Encoding.UTF8.GetBytes(Text(files, "customizations.xml").Replace("Account.onLoad", "Account.onLoadEdited"));
+
+            helper.SaveAndPublishSolution(service, new List<String> { "Account" }, files);
+
+            helper.LoadSolution(service, solution, files);
+            Assert.Contains("Account.onLoadEdited", Text(files, "customizations.xml"));
+        }
+
+        [Fact]
+        public void SaveAndPublishSolutionRefusesAFileOutsideTheWorkingFolder() {
+            List<SolutionContainer> solutions = new List<SolutionContainer>();
+            OrganizationServiceProxy service = Connect(new List<EntityContainer>(), solutions);
+            Solution solution = LoadedSolution("SalesCustomizations", solutions);
+            Dictionary<String, Byte[]> files = new Dictionary<String, Byte[]>();
+            helper.LoadSolution(service, solution, files);
+            files["customizations.xml"] = Encoding.UTF8.GetBytes(Text(files, "customizations.xml").Replace("Account.onLoad", "Account.onLoadEdited"));
+            files["../x.js"] = Encoding.UTF8.GetBytes("alert(1);");
+
+            Assert.Throws<InvalidOperationException>(() => helper.SaveAndPublishSolution(service, new List<String> { "account" }, files));
+
+            Assert.False(File.Exists(Path.Combine(Path.GetDirectoryName(WorkingFolder), "x.js")));
+            helper.LoadSolution(service, solution, files);
+            Assert.DoesNotContain("Account.onLoadEdited", Text(files, "customizations.xml"));
+        }
+
+        [Fact]
+        public void DeleteSolutionRemovesTheTemporarySolutionAndFaultsOnAnUnknownId() {
+            List<EntityContainer> entities = new List<EntityContainer>();
+            List<SolutionContainer> solutions = new List<SolutionContainer>();
+            OrganizationServiceProxy service = Connect();
+            Guid solutionId = Guid.Empty;
+            helper.CreateNewSolution(service, ref solutionId, "account", new Dictionary<String, Byte[]>());
+
+            helper.DeleteSolution(service, solutionId);
+
+            helper.RetrieveEntityList(service, entities, solutions);
+            Assert.Equal(new[] { "SalesCustomizations", "ContactScripts" }, solutions.Select(s => s.Solution.UniqueName));
+            Assert.Throws<FaultException<OrganizationServiceFault>>(() => helper.DeleteSolution(service, solutionId));
         }
     }
 }

@@ -180,6 +180,7 @@ namespace Crm2011EventBinder.Async
             // into the next import.
             if (File.Exists(zFileDirectory)) { File.Delete(zFileDirectory); }
 
+            Directory.CreateDirectory(Path.GetDirectoryName(zFileDirectory));
             zFS = File.Create(zFileDirectory);
             zOStream = new ZipOutputStream(zFS);
             zOStream.SetLevel(3);
@@ -305,6 +306,7 @@ namespace Crm2011EventBinder.Async
             zFileDirectory = Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CrmServer"), "solution.zip");
             if (File.Exists(zFileDirectory)) { File.Delete(zFileDirectory); }
 
+            Directory.CreateDirectory(Path.GetDirectoryName(zFileDirectory));
             zFS = File.Create(zFileDirectory);
             zOStream = new ZipOutputStream(zFS);
             zOStream.SetLevel(3);
