@@ -209,13 +209,9 @@ namespace Crm2011EventBinder.Stubs
                 XElement user;
                 Organization organization = Authenticate(organizationUri, credentials, out user);
                 FindEntity(organization, entity.LogicalName);
-                Entity record = new Entity(entity.LogicalName) { Id = entity.Id == Guid.Empty ? Guid.NewGuid() : entity.Id };
+                Entity record = new Entity(entity.LogicalName) { Id = entity.Id };
                 foreach (KeyValuePair<String, Object> attribute in entity.Attributes) {
                     record[attribute.Key] = CopyValue(attribute.Value);
-                }
-                // A solution made through the service is unmanaged.
-                if (record.LogicalName == "solution") {
-                    record["ismanaged"] = false;
                 }
                 return Insert(organization, record).Id;
             }
@@ -234,11 +230,15 @@ namespace Crm2011EventBinder.Stubs
             }
         }
 
+        // Stores a new record with its primary id; a solution made here is unmanaged.
         private static Entity Insert(Organization organization, Entity record) {
             if (record.Id == Guid.Empty) {
                 record.Id = Guid.NewGuid();
             }
             record[record.LogicalName + "id"] = record.Id;
+            if (record.LogicalName == "solution" && !record.Contains("ismanaged")) {
+                record["ismanaged"] = false;
+            }
             organization.Records.Add(record);
             return record;
         }
@@ -392,7 +392,6 @@ namespace Crm2011EventBinder.Stubs
                     ["uniquename"] = uniqueName,
                     ["friendlyname"] = (String)manifest.Element("LocalizedNames").Element("LocalizedName").Attribute("description"),
                     ["version"] = (String)manifest.Element("Version"),
-                    ["ismanaged"] = false,
                     ["publisherid"] = new EntityReference("publisher", publisher.Id)
                 });
             }

@@ -99,7 +99,7 @@ namespace Crm2011EventBinder.Tests
             Assert.False(invalidLogin);
 
             ServerConnection.Configuration config = Config("wrong");
-            config.OrganizationUri = service.ServiceConfiguration.CurrentServiceEndpoint.Address.Uri;
+            config.OrganizationUri = new Uri("http://crmserver:5555/contoso/XRMServices/2011/Organization.svc");
             helper.WhoAmI(ServerConnection.GetOrganizationProxy(config), ref invalidLogin);
             Assert.True(invalidLogin);
         }
@@ -153,14 +153,21 @@ namespace Crm2011EventBinder.Tests
             Assert.All(made, s => Assert.Equal(publisher.Id, s.PublisherId.Id));
         }
 
+        // Loads the Sales Customizations solution and edits the account's onload handler in its
+        // customizations.xml.
+        private Dictionary<String, Byte[]> LoadAndEdit(OrganizationServiceProxy service, Solution solution) {
+            Dictionary<String, Byte[]> files = new Dictionary<String, Byte[]>();
+            helper.LoadSolution(service, solution, files);
+            files["customizations.xml"] = Encoding.UTF8.GetBytes(Text(files, "customizations.xml").Replace("Account.onLoad", "Account.onLoadEdited"));
+            return files;
+        }
+
         [Fact]
         public void SaveAndPublishSolutionImportsAndPublishesTheEditedFiles() {
             List<SolutionContainer> solutions = new List<SolutionContainer>();
             OrganizationServiceProxy service = Connect(new List<EntityContainer>(), solutions);
             Solution solution = LoadedSolution("SalesCustomizations", solutions);
-            Dictionary<String, Byte[]> files = new Dictionary<String, Byte[]>();
-            helper.LoadSolution(service, solution, files);
-            files["customizations.xml"] = Encoding.UTF8.GetBytes(Text(files, "customizations.xml").Replace("Account.onLoad", "Account.onLoadEdited"));
+            Dictionary<String, Byte[]> files = LoadAndEdit(service, solution);
 
             helper.SaveAndPublishSolution(service, new List<String> { "Account" }, files);
 
@@ -173,9 +180,7 @@ namespace Crm2011EventBinder.Tests
             List<SolutionContainer> solutions = new List<SolutionContainer>();
             OrganizationServiceProxy service = Connect(new List<EntityContainer>(), solutions);
             Solution solution = LoadedSolution("SalesCustomizations", solutions);
-            Dictionary<String, Byte[]> files = new Dictionary<String, Byte[]>();
-            helper.LoadSolution(service, solution, files);
-            files["customizations.xml"] = Encoding.UTF8.GetBytes(Text(files, "customizations.xml").Replace("Account.onLoad", "Account.onLoadEdited"));
+            Dictionary<String, Byte[]> files = LoadAndEdit(service, solution);
             files["../x.js"] = Encoding.UTF8.GetBytes("alert(1);");
 
             Assert.Throws<InvalidOperationException>(() => helper.SaveAndPublishSolution(service, new List<String> { "account" }, files));
