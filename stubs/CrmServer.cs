@@ -186,8 +186,7 @@ namespace Crm2011EventBinder.Stubs
 
         public EntityCollection RetrieveMultiple(Uri organizationUri, ClientCredentials credentials, QueryBase query) {
             lock (sync) {
-                XElement user;
-                Organization organization = Authenticate(organizationUri, credentials, out user);
+                Organization organization = Authenticate(organizationUri, credentials, out _);
                 QueryExpression expression = query as QueryExpression ?? throw Fault("Only a QueryExpression is handled by this server.");
                 FindEntity(organization, expression.EntityName);
                 EntityCollection result = new EntityCollection { EntityName = expression.EntityName };
@@ -206,8 +205,7 @@ namespace Crm2011EventBinder.Stubs
 
         public Guid Create(Uri organizationUri, ClientCredentials credentials, Entity entity) {
             lock (sync) {
-                XElement user;
-                Organization organization = Authenticate(organizationUri, credentials, out user);
+                Organization organization = Authenticate(organizationUri, credentials, out _);
                 FindEntity(organization, entity.LogicalName);
                 Entity record = new Entity(entity.LogicalName) { Id = entity.Id };
                 foreach (KeyValuePair<String, Object> attribute in entity.Attributes) {
@@ -219,8 +217,7 @@ namespace Crm2011EventBinder.Stubs
 
         public void Delete(Uri organizationUri, ClientCredentials credentials, String entityName, Guid id) {
             lock (sync) {
-                XElement user;
-                Organization organization = Authenticate(organizationUri, credentials, out user);
+                Organization organization = Authenticate(organizationUri, credentials, out _);
                 Entity record = organization.Records.FirstOrDefault(r => r.LogicalName == entityName && r.Id == id)
                     ?? throw Fault(String.Format("{0} With Id = {1} Does Not Exist", entityName, id));
                 organization.Records.Remove(record);

@@ -1,21 +1,21 @@
 using Crm2011EventBinder.Async;
 using Crm2011EventBinder.EarlyBoundEntities;
 using Crm2011EventBinder.Stubs;
+using ICSharpCode.SharpZipLib.Zip;
 using Microsoft.Crm.Sdk.Samples;
+using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Discovery;
-using ICSharpCode.SharpZipLib.Zip;
-using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Query;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.ServiceModel;
-using System.Text;
 using System.Net;
+using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.ServiceModel.Security;
+using System.Text;
 using Xunit;
 
 // The stand-in server and the helper's working folder are shared by every test.
@@ -26,6 +26,8 @@ namespace Crm2011EventBinder.Tests
     // Each test goes through CrmAsyncHelper as the main window calls it, on the stand-in server
     // of stubs/ set back to its data file's state.
     public class CrmAsyncHelperTests {
+        private static readonly String WorkingFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CrmServer");
+
         private readonly CrmAsyncHelper helper = new CrmAsyncHelper();
 
         public CrmAsyncHelperTests() {
@@ -55,8 +57,6 @@ namespace Crm2011EventBinder.Tests
         private OrganizationServiceProxy Connect() {
             return Connect(new List<EntityContainer>(), new List<SolutionContainer>());
         }
-
-        private static readonly String WorkingFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CrmServer");
 
         private static String Text(Dictionary<String, Byte[]> files, String name) {
             return Encoding.UTF8.GetString(files[name]);
@@ -112,7 +112,7 @@ namespace Crm2011EventBinder.Tests
 
             Assert.Equal(new[] { "new_/scripts/account.js", "new_/scripts/common.js", "new_/scripts/lead.js" }, webResources);
         }
-    
+
         [Fact]
         public void LoadSolutionHoldsEveryFileOfTheExportAndLeavesAnEmptyZip() {
             List<SolutionContainer> solutions = new List<SolutionContainer>();
