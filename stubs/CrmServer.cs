@@ -320,7 +320,7 @@ namespace Crm2011EventBinder.Stubs
         }
 
         // The unmanaged export of a solution: its manifest, the published customization of each
-        // entity component, and the package's content types.
+        // entity component, each web resource component's content, and the package's content types.
         private static Byte[] ExportSolution(Organization organization, Entity solution) {
             Entity publisher = organization.Records.First(r => r.LogicalName == "publisher" && r.Id == solution.GetAttributeValue<EntityReference>("publisherid").Id);
             List<EntityDefinition> entities = (from r in organization.Records
@@ -328,6 +328,11 @@ namespace Crm2011EventBinder.Stubs
                                                from e in organization.Entities
                                                where e.MetadataId == r.GetAttributeValue<Guid>("objectid")
                                                select e).ToList();
+            List<Entity> webResources = (from r in organization.Records
+                                         where r.LogicalName == "solutioncomponent" && r.GetAttributeValue<EntityReference>("solutionid").Id == solution.Id
+                                         from w in organization.Records
+                                         where w.LogicalName == "webresource" && w.Id == r.GetAttributeValue<Guid>("objectid")
+                                         select w).ToList();
             XElement manifest = new XElement("ImportExportXml", new XAttribute("version", "5.0.9690.2165"), new XAttribute("languagecode", "1033"),
                 new XElement("SolutionManifest",
                     new XElement("UniqueName", solution.GetAttributeValue<String>("uniquename")),
@@ -339,7 +344,12 @@ namespace Crm2011EventBinder.Stubs
                         LocalizedNames(publisher),
                         new XElement("CustomizationPrefix", publisher.GetAttributeValue<String>("customizationprefix"))),
                     new XElement("RootComponents", entities.Select(e => new XElement("RootComponent", new XAttribute("type", 1), new XAttribute("schemaName", e.LogicalName))))));
-            XElement customizations = new XElement("ImportExportXml", new XElement("Entities", entities.Select(e => new XElement(e.Published))));
+            XElement customizations = new XElement("ImportExportXml", new XElement("Entities", entities.Select(e => new XElement(e.Published))),
+                new XElement("WebResources", webResources.Select(w => new XElement("WebResource",
+                    new XElement("WebResourceId", w.Id.ToString("B")),
+                    new XElement("Name", w.GetAttributeValue<String>("name")),
+                    new XElement("WebResourceType", w.GetAttributeValue<OptionSetValue>("webresourcetype").Value),
+                    new XElement("FileName", "/" + WebResourceFile(w))))));
             XNamespace types = "http://schemas.openxmlformats.org/package/2006/content-types";
             XElement contentTypes = new XElement(types + "Types", new XElement(types + "Default", new XAttribute("Extension", "xml"), new XAttribute("ContentType", "application/octet-stream")));
 
@@ -350,8 +360,18 @@ namespace Crm2011EventBinder.Stubs
                     zip.PutNextEntry(new ZipEntry(entry.Key));
                     new XDocument(entry.Value).Save(zip);
                 }
+                foreach (Entity webResource in webResources) {
+                    zip.PutNextEntry(new ZipEntry(WebResourceFile(webResource)));
+                    Byte[] content = Convert.FromBase64String(webResource.GetAttributeValue<String>("content") ?? "");
+                    zip.Write(content, 0, content.Length);
+                }
             }
             return file.ToArray();
+        }
+
+        // A web resource's file in the package: its name without slashes, then its id.
+        private static String WebResourceFile(Entity webResource) {
+            return "WebResources/" + webResource.GetAttributeValue<String>("name").Replace("/", "") + webResource.Id.ToString("D");
         }
 
         private static XElement LocalizedNames(Entity record) {
@@ -359,13 +379,17 @@ namespace Crm2011EventBinder.Stubs
                 new XAttribute("description", record.GetAttributeValue<String>("friendlyname") ?? ""), new XAttribute("languagecode", "1033")));
         }
 
-        // An import leaves each entity of customizations.xml as its unpublished customization, and
-        // the solution of solution.xml, with its root entities, in place.
+        // An import leaves each entity of customizations.xml as its unpublished customization, each
+        // of its web resources with the content of its file, and the solution of solution.xml, with
+        // its root entities, in place.
         private static void ImportSolution(Organization organization, Byte[] customizationFile) {
             XElement manifest, customizations;
+            Dictionary<XElement, Byte[]> webResources;
             using (ZipFile zip = new ZipFile(new MemoryStream(customizationFile))) {
                 manifest = ReadEntry(zip, "solution.xml").Element("SolutionManifest");
                 customizations = ReadEntry(zip, "customizations.xml");
+                webResources = customizations.Elements("WebResources").Elements("WebResource")
+                    .ToDictionary(w => w, w => ReadBytes(zip, ((String)w.Element("FileName")).TrimStart('/')));
             }
             List<KeyValuePair<EntityDefinition, XElement>> imported = customizations.Elements("Entities").Elements("Entity")
                 .Select(e => new KeyValuePair<EntityDefinition, XElement>(FindEntity(organization, ((String)e.Element("Name") ?? "").ToLowerInvariant()), e)).ToList();
@@ -373,6 +397,16 @@ namespace Crm2011EventBinder.Stubs
                 .Where(c => (int)c.Attribute("type") == 1).Select(c => FindEntity(organization, (String)c.Attribute("schemaName"))).ToList();
             foreach (KeyValuePair<EntityDefinition, XElement> entity in imported) {
                 entity.Key.Unpublished = new XElement(entity.Value);
+            }
+            foreach (KeyValuePair<XElement, Byte[]> webResource in webResources) {
+                Guid id = (Guid)webResource.Key.Element("WebResourceId");
+                Entity record = organization.Records.FirstOrDefault(r => r.LogicalName == "webresource" && r.Id == id)
+                    ?? Insert(organization, new Entity("webresource") {
+                        Id = id,
+                        ["name"] = (String)webResource.Key.Element("Name"),
+                        ["webresourcetype"] = new OptionSetValue((int)webResource.Key.Element("WebResourceType"))
+                    });
+                record["content"] = Convert.ToBase64String(webResource.Value);
             }
 
             String uniqueName = (String)manifest.Element("UniqueName");
@@ -398,8 +432,14 @@ namespace Crm2011EventBinder.Stubs
         }
 
         private static XElement ReadEntry(ZipFile zip, String name) {
+            return XDocument.Load(new MemoryStream(ReadBytes(zip, name))).Root;
+        }
+
+        private static Byte[] ReadBytes(ZipFile zip, String name) {
             ZipEntry entry = zip.GetEntry(name) ?? throw Fault(String.Format("The import file is invalid: it holds no {0}.", name));
-            return XDocument.Load(zip.GetInputStream(entry)).Root;
+            MemoryStream content = new MemoryStream();
+            zip.GetInputStream(entry).CopyTo(content);
+            return content.ToArray();
         }
 
         private static FaultException<OrganizationServiceFault> Fault(String message) {

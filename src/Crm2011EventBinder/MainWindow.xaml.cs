@@ -121,7 +121,8 @@ namespace Crm2011EventBinder {
 
         private void FileText_TextChanged(object sender, TextChangedEventArgs e) {
             String name = FileList.SelectedItem as String;
-            if (name != null) {
+            // Only an edit is written back: showing a file must leave its bytes, binary ones too, as loaded.
+            if (name != null && FileText.Text != Encoding.UTF8.GetString(files[name])) {
                 files[name] = Encoding.UTF8.GetBytes(FileText.Text);
             }
         }

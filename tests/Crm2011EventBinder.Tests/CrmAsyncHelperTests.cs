@@ -122,10 +122,14 @@ namespace Crm2011EventBinder.Tests
 
             helper.LoadSolution(service, LoadedSolution("SalesCustomizations", solutions), files);
 
-            Assert.Equal(new[] { "[Content_Types].xml", "customizations.xml", "solution.xml" }, files.Keys.OrderBy(k => k, StringComparer.Ordinal));
+            Assert.Equal(new[] { "WebResources/new_imageslogo.pngbec1ef4d-8f4c-4be2-80bd-6412ec7d46b7", "[Content_Types].xml", "customizations.xml", "solution.xml" }, files.Keys.OrderBy(k => k, StringComparer.Ordinal));
             Assert.Contains("Account.onLoad", Text(files, "customizations.xml"));
             Assert.Contains("Lead.onLoad", Text(files, "customizations.xml"));
             Assert.DoesNotContain("Contact.onLoad", Text(files, "customizations.xml"));
+            QueryExpression logo = new QueryExpression("webresource") { ColumnSet = new ColumnSet("content") };
+            logo.Criteria.AddCondition("name", ConditionOperator.Equal, "new_/images/logo.png");
+            Byte[] image = Convert.FromBase64String(service.RetrieveMultiple(logo).Entities.Single().GetAttributeValue<String>("content"));
+            Assert.Equal(image, files["WebResources/new_imageslogo.pngbec1ef4d-8f4c-4be2-80bd-6412ec7d46b7"]);
             using (ZipFile zip = new ZipFile(Path.Combine(WorkingFolder, "solution.zip"))) {
                 Assert.Equal(0, zip.Count);
             }

@@ -161,10 +161,11 @@ namespace Crm2011EventBinder.Async
                 sReader = new StreamReader(zFile.GetInputStream(zEntry));
 
                 try {
-                    // Each entry is decoded as text and re-encoded as UTF-8, so a byte order mark
-                    // or a non-UTF-8 encoding in the original is not kept. Binary entries would
-                    // not survive this round trip.
-                    bByteData = System.Text.Encoding.UTF8.GetBytes(sReader.ReadToEnd());
+                    // Each entry is kept as its exported bytes, so binary entries such as images
+                    // and the original encoding of text entries survive the round trip.
+                    MemoryStream msEntry = new MemoryStream();
+                    sReader.BaseStream.CopyTo(msEntry);
+                    bByteData = msEntry.ToArray();
                     // Add throws if an entry name repeats, and Files is left partly filled. Files
                     // is cleared first so it only ever holds this export.
                     Files.Add(zEntry.Name, bByteData);
@@ -296,7 +297,9 @@ namespace Crm2011EventBinder.Async
                 sReader = new StreamReader(zFile.GetInputStream(zEntry));
 
                 try {
-                    bByteData = System.Text.Encoding.UTF8.GetBytes(sReader.ReadToEnd());
+                    MemoryStream msEntry = new MemoryStream();
+                    sReader.BaseStream.CopyTo(msEntry);
+                    bByteData = msEntry.ToArray();
                     Files.Add(zEntry.Name, bByteData);
                 } finally {
                     if (sReader != null) { ((IDisposable)sReader).Dispose(); }
@@ -330,7 +333,8 @@ namespace Crm2011EventBinder.Async
             // creates it as an empty zip.
             zF.BeginUpdate();
 
-            foreach (KeyValuePair<String, Byte[]> Pair in Files) {
+            try {
+                foreach (KeyValuePair<String, Byte[]> Pair in Files) {
                     String filePath = GetPathInsideDirectory(directoryPath, Pair.Key);
                     // Each file is deleted before it is written so a stale copy from an earlier
                     // load never survives when the new content is shorter.
@@ -348,9 +352,12 @@ namespace Crm2011EventBinder.Async
                     // what get packed.
                     zF.Add(filePath, Pair.Key.Replace("/", @"\"));
                 
+                }
+                zF.CommitUpdate();
+            } finally {
+                // The archive is closed even when a file fails, so solution.zip is not left open.
+                zF.Close();
             }
-            zF.CommitUpdate();
-            zF.Close();
             zF = null;
             // Forcing a collection here releases the file handles that the closed ZipFile may
             // still hold. ReadAllBytes below reopens the same file.
