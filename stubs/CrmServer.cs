@@ -323,16 +323,11 @@ namespace Crm2011EventBinder.Stubs
         // entity component, each web resource component's content, and the package's content types.
         private static Byte[] ExportSolution(Organization organization, Entity solution) {
             Entity publisher = organization.Records.First(r => r.LogicalName == "publisher" && r.Id == solution.GetAttributeValue<EntityReference>("publisherid").Id);
-            List<EntityDefinition> entities = (from r in organization.Records
-                                               where r.LogicalName == "solutioncomponent" && r.GetAttributeValue<EntityReference>("solutionid").Id == solution.Id
-                                               from e in organization.Entities
-                                               where e.MetadataId == r.GetAttributeValue<Guid>("objectid")
-                                               select e).ToList();
-            List<Entity> webResources = (from r in organization.Records
-                                         where r.LogicalName == "solutioncomponent" && r.GetAttributeValue<EntityReference>("solutionid").Id == solution.Id
-                                         from w in organization.Records
-                                         where w.LogicalName == "webresource" && w.Id == r.GetAttributeValue<Guid>("objectid")
-                                         select w).ToList();
+            List<Guid> components = (from r in organization.Records
+                                     where r.LogicalName == "solutioncomponent" && r.GetAttributeValue<EntityReference>("solutionid").Id == solution.Id
+                                     select r.GetAttributeValue<Guid>("objectid")).ToList();
+            List<EntityDefinition> entities = organization.Entities.Where(e => components.Contains(e.MetadataId)).ToList();
+            List<Entity> webResources = organization.Records.Where(r => r.LogicalName == "webresource" && components.Contains(r.Id)).ToList();
             XElement manifest = new XElement("ImportExportXml", new XAttribute("version", "5.0.9690.2165"), new XAttribute("languagecode", "1033"),
                 new XElement("SolutionManifest",
                     new XElement("UniqueName", solution.GetAttributeValue<String>("uniquename")),
@@ -401,11 +396,7 @@ namespace Crm2011EventBinder.Stubs
             foreach (KeyValuePair<XElement, Byte[]> webResource in webResources) {
                 Guid id = (Guid)webResource.Key.Element("WebResourceId");
                 Entity record = organization.Records.FirstOrDefault(r => r.LogicalName == "webresource" && r.Id == id)
-                    ?? Insert(organization, new Entity("webresource") {
-                        Id = id,
-                        ["name"] = (String)webResource.Key.Element("Name"),
-                        ["webresourcetype"] = new OptionSetValue((int)webResource.Key.Element("WebResourceType"))
-                    });
+                    ?? throw Fault(String.Format("The web resource {0} does not exist.", webResource.Key.Element("Name").Value));
                 record["content"] = Convert.ToBase64String(webResource.Value);
             }
 
