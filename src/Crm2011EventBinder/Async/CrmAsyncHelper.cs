@@ -127,12 +127,12 @@ namespace Crm2011EventBinder.Async
             ExportSolutionResponse exportSolutionResponse;
             ExportSolutionRequest exportSolution;
             MemoryStream msSolution;
-            ZipInputStream zOutputStream;
+            ZipInputStream zInputStream;
             ZipFile zFile;
             ZipEntry zEntry;
             StreamReader sReader;
             byte[] bByteData;
-            String zFileDirectory;
+            String zFilePath;
             FileStream zFS;
             ZipOutputStream zOStream;
             lock (CrmAsyncLock) {
@@ -152,12 +152,12 @@ namespace Crm2011EventBinder.Async
             }
 
             msSolution = new MemoryStream(exportSolutionResponse.ExportSolutionFile);
-            zOutputStream = new ZipInputStream(new MemoryStream(exportSolutionResponse.ExportSolutionFile, 0, exportSolutionResponse.ExportSolutionFile.Length));
+            zInputStream = new ZipInputStream(new MemoryStream(exportSolutionResponse.ExportSolutionFile, 0, exportSolutionResponse.ExportSolutionFile.Length));
             zFile = new ZipFile(new MemoryStream(exportSolutionResponse.ExportSolutionFile, 0, exportSolutionResponse.ExportSolutionFile.Length));
 
             Files.Clear();
 
-            while ((zEntry = zOutputStream.GetNextEntry()) != null) {
+            while ((zEntry = zInputStream.GetNextEntry()) != null) {
                 sReader = new StreamReader(zFile.GetInputStream(zEntry));
 
                 try {
@@ -176,13 +176,13 @@ namespace Crm2011EventBinder.Async
 
             // The zip left at this path is empty. SaveAndPublishSolution later fills it from Files
             // and imports it, so the two methods must agree on this path.
-            zFileDirectory = Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CrmServer"), "solution.zip");
+            zFilePath = Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CrmServer"), "solution.zip");
             // An existing zip is removed so entries from a previously loaded solution do not carry
             // into the next import.
-            if (File.Exists(zFileDirectory)) { File.Delete(zFileDirectory); }
+            if (File.Exists(zFilePath)) { File.Delete(zFilePath); }
 
-            Directory.CreateDirectory(Path.GetDirectoryName(zFileDirectory));
-            zFS = File.Create(zFileDirectory);
+            Directory.CreateDirectory(Path.GetDirectoryName(zFilePath));
+            zFS = File.Create(zFilePath);
             zOStream = new ZipOutputStream(zFS);
             zOStream.SetLevel(3);
             zOStream.IsStreamOwner = true;
@@ -192,7 +192,7 @@ namespace Crm2011EventBinder.Async
         }
 
         public void CreateNewSolution(OrganizationServiceProxy Service, ref Guid SolutionId, string SelectedEntityName, Dictionary<String, Byte[]> Files) {
-            Publisher _publisher = null;
+            Publisher existingPublisher = null;
             Publisher publisher = new Publisher {
                 UniqueName = "Crm2011EventBinder",
                 FriendlyName = "Crm 2011 Event Binder",
@@ -211,12 +211,12 @@ namespace Crm2011EventBinder.Async
             Guid publisherId = Guid.Empty;
             // Retrieve the publisher if it already exists
             if (publishers.Entities.Count > 0) {
-                _publisher = (Publisher)publishers.Entities[0];
-                publisherId = _publisher.PublisherId.Value;
-                String prefix = _publisher.CustomizationPrefix;
+                existingPublisher = (Publisher)publishers.Entities[0];
+                publisherId = existingPublisher.PublisherId.Value;
+                String prefix = existingPublisher.CustomizationPrefix;
             }
             // If there is no publisher, create one.
-            if (_publisher == null) {
+            if (existingPublisher == null) {
                 publisherId = Service.Create(publisher);
                 String prefix = publisher.CustomizationPrefix;
             }
@@ -234,13 +234,13 @@ namespace Crm2011EventBinder.Async
                 Criteria = new FilterExpression()
             };
             solutionQry.Criteria.AddCondition("uniquename", ConditionOperator.Equal, mySolution.UniqueName);
-            EntityCollection solution = Service.RetrieveMultiple(solutionQry);
-            Solution _mySolution = null;
-            if (solution.Entities.Count > 0) {
-                _mySolution = (Solution)solution.Entities[0];
-                SolutionId = _mySolution.SolutionId.Value;
+            EntityCollection solutions = Service.RetrieveMultiple(solutionQry);
+            Solution existingSolution = null;
+            if (solutions.Entities.Count > 0) {
+                existingSolution = (Solution)solutions.Entities[0];
+                SolutionId = existingSolution.SolutionId.Value;
             }
-            if (_mySolution == null) {
+            if (existingSolution == null) {
                 // SolutionId is passed back by ref so the caller can delete this temporary
                 // solution with DeleteSolution once it is done.
                 SolutionId = Service.Create(mySolution);
@@ -260,12 +260,12 @@ namespace Crm2011EventBinder.Async
             ExportSolutionResponse exportSolutionResponse;
             ExportSolutionRequest exportSolution;
             MemoryStream msSolution;
-            ZipInputStream zOutputStream;
+            ZipInputStream zInputStream;
             ZipFile zFile;
             ZipEntry zEntry;
             StreamReader sReader;
             byte[] bByteData;
-            String zFileDirectory;
+            String zFilePath;
             FileStream zFS;
             ZipOutputStream zOStream;
             lock (CrmAsyncLock) {
@@ -288,12 +288,12 @@ namespace Crm2011EventBinder.Async
             }
 
             msSolution = new MemoryStream(exportSolutionResponse.ExportSolutionFile);
-            zOutputStream = new ZipInputStream(new MemoryStream(exportSolutionResponse.ExportSolutionFile, 0, exportSolutionResponse.ExportSolutionFile.Length));
+            zInputStream = new ZipInputStream(new MemoryStream(exportSolutionResponse.ExportSolutionFile, 0, exportSolutionResponse.ExportSolutionFile.Length));
             zFile = new ZipFile(new MemoryStream(exportSolutionResponse.ExportSolutionFile, 0, exportSolutionResponse.ExportSolutionFile.Length));
 
             Files.Clear();
 
-            while ((zEntry = zOutputStream.GetNextEntry()) != null) {
+            while ((zEntry = zInputStream.GetNextEntry()) != null) {
                 sReader = new StreamReader(zFile.GetInputStream(zEntry));
 
                 try {
@@ -306,11 +306,11 @@ namespace Crm2011EventBinder.Async
                 }
             }
 
-            zFileDirectory = Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CrmServer"), "solution.zip");
-            if (File.Exists(zFileDirectory)) { File.Delete(zFileDirectory); }
+            zFilePath = Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CrmServer"), "solution.zip");
+            if (File.Exists(zFilePath)) { File.Delete(zFilePath); }
 
-            Directory.CreateDirectory(Path.GetDirectoryName(zFileDirectory));
-            zFS = File.Create(zFileDirectory);
+            Directory.CreateDirectory(Path.GetDirectoryName(zFilePath));
+            zFS = File.Create(zFilePath);
             zOStream = new ZipOutputStream(zFS);
             zOStream.SetLevel(3);
             zOStream.IsStreamOwner = true;
@@ -320,14 +320,14 @@ namespace Crm2011EventBinder.Async
         }
 
         public void SaveAndPublishSolution(OrganizationServiceProxy Service, List<String> LoadedEntities, Dictionary<String, Byte[]> Files) {
-            String directory = Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CrmServer"), "solution.zip");
+            String zFilePath = Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CrmServer"), "solution.zip");
             String directoryPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CrmServer");
             String directoryContents = Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CrmServer"), "[Content_Types].xml");
             String directorySolutions = Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CrmServer"), "solution.xml");
             // Update solution.zip with all of the items in the Files variable
             // At the same time, save all files to the file system
 
-            ZipFile zF = new ZipFile(directory);
+            ZipFile zF = new ZipFile(zFilePath);
             // Every Add between BeginUpdate and CommitUpdate is applied in one rewrite of
             // solution.zip. The archive must exist already, and LoadSolution or CreateNewSolution
             // creates it as an empty zip.
@@ -364,7 +364,7 @@ namespace Crm2011EventBinder.Async
             GC.Collect();
 
             ImportSolutionRequest importSolution = new ImportSolutionRequest() {
-                CustomizationFile = File.ReadAllBytes(directory)
+                CustomizationFile = File.ReadAllBytes(zFilePath)
             };
             ImportSolutionResponse importSolutionResponse;
             PublishXmlRequest request;
