@@ -68,7 +68,7 @@ namespace Crm2011EventBinder.Async
 
             // Entities without a user-localized display label are skipped, so the sort key below
             // is never null. IsCustomizable.Value throws if the metadata omits that flag.
-            foreach (var ent in (from x in metaDataResponse.EntityMetadata where x.DisplayName.UserLocalizedLabel != null && x.IsCustomizable.Value == true orderby x.DisplayName.UserLocalizedLabel.Label select x)) {
+            foreach (var ent in (from x in metaDataResponse.EntityMetadata where x.DisplayName.UserLocalizedLabel != null && x.IsCustomizable.Value orderby x.DisplayName.UserLocalizedLabel.Label select x)) {
                 EntityContainers.Add(new EntityContainer(ent));
             }
 
@@ -126,7 +126,6 @@ namespace Crm2011EventBinder.Async
         public void LoadSolution(OrganizationServiceProxy Service, Solution Solution, Dictionary<String, Byte[]> Files) {
             ExportSolutionResponse exportSolutionResponse;
             ExportSolutionRequest exportSolution;
-            MemoryStream msSolution;
             ZipInputStream zInputStream;
             ZipFile zFile;
             ZipEntry zEntry;
@@ -151,7 +150,6 @@ namespace Crm2011EventBinder.Async
                 exportSolutionResponse = (ExportSolutionResponse)(Service.Execute(exportSolution));
             }
 
-            msSolution = new MemoryStream(exportSolutionResponse.ExportSolutionFile);
             zInputStream = new ZipInputStream(new MemoryStream(exportSolutionResponse.ExportSolutionFile, 0, exportSolutionResponse.ExportSolutionFile.Length));
             zFile = new ZipFile(new MemoryStream(exportSolutionResponse.ExportSolutionFile, 0, exportSolutionResponse.ExportSolutionFile.Length));
 
@@ -170,7 +168,7 @@ namespace Crm2011EventBinder.Async
                     // is cleared first so it only ever holds this export.
                     Files.Add(zEntry.Name, bByteData);
                 } finally {
-                    if (sReader != null) { ((IDisposable)sReader).Dispose(); }
+                    if (sReader != null) { sReader.Dispose(); }
                 }
             }
 
@@ -213,12 +211,10 @@ namespace Crm2011EventBinder.Async
             if (publishers.Entities.Count > 0) {
                 existingPublisher = (Publisher)publishers.Entities[0];
                 publisherId = existingPublisher.PublisherId.Value;
-                String prefix = existingPublisher.CustomizationPrefix;
             }
             // If there is no publisher, create one.
             if (existingPublisher == null) {
                 publisherId = Service.Create(publisher);
-                String prefix = publisher.CustomizationPrefix;
             }
             // Create a new temporary solution
             Solution mySolution = new Solution {
@@ -259,7 +255,6 @@ namespace Crm2011EventBinder.Async
 
             ExportSolutionResponse exportSolutionResponse;
             ExportSolutionRequest exportSolution;
-            MemoryStream msSolution;
             ZipInputStream zInputStream;
             ZipFile zFile;
             ZipEntry zEntry;
@@ -287,7 +282,6 @@ namespace Crm2011EventBinder.Async
                 exportSolutionResponse = (ExportSolutionResponse)(Service.Execute(exportSolution));
             }
 
-            msSolution = new MemoryStream(exportSolutionResponse.ExportSolutionFile);
             zInputStream = new ZipInputStream(new MemoryStream(exportSolutionResponse.ExportSolutionFile, 0, exportSolutionResponse.ExportSolutionFile.Length));
             zFile = new ZipFile(new MemoryStream(exportSolutionResponse.ExportSolutionFile, 0, exportSolutionResponse.ExportSolutionFile.Length));
 
@@ -302,7 +296,7 @@ namespace Crm2011EventBinder.Async
                     bByteData = msEntry.ToArray();
                     Files.Add(zEntry.Name, bByteData);
                 } finally {
-                    if (sReader != null) { ((IDisposable)sReader).Dispose(); }
+                    if (sReader != null) { sReader.Dispose(); }
                 }
             }
 
@@ -322,8 +316,6 @@ namespace Crm2011EventBinder.Async
         public void SaveAndPublishSolution(OrganizationServiceProxy Service, List<String> LoadedEntities, Dictionary<String, Byte[]> Files) {
             String zFilePath = Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CrmServer"), "solution.zip");
             String directoryPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CrmServer");
-            String directoryContents = Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CrmServer"), "[Content_Types].xml");
-            String directorySolutions = Path.Combine(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "CrmServer"), "solution.xml");
             // Update solution.zip with all of the items in the Files variable
             // At the same time, save all files to the file system
 
